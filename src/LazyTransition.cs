@@ -154,6 +154,20 @@ namespace ST.Characters.Installers
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
 		}
 
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		public unsafe void OnSubjectNext(UniRx.Unit value)
+		{
+			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr ___exception = default;
+			// Unit is a value type, so the one argument slot holds the address of the copy on the
+			// stack.
+			void** ___params = stackalloc void*[1];
+			___params[0] = &value;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSubjectNext, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___params, ref ___exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
+		}
+
 		static LazyTransition()
 		{
 			// The class pointer must be stored and the class initialised before any field or
@@ -322,6 +336,20 @@ namespace ST.Characters.Installers
 				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTransitionError, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___params, ref ___exception);
 				// Any exception thrown inside the native handler is rethrown here as a managed
 				// exception.
+				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
+			}
+
+			[Il2CppInterop.Common.Attributes.CallerCount(0)]
+			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+			public unsafe void OnTransitionProgress(float progress)
+			{
+				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr ___exception = default;
+				// A float is a value type, so the one argument slot holds its address rather than
+				// the value itself.
+				void** ___params = stackalloc void*[1];
+				___params[0] = &progress;
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTransitionProgress, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___params, ref ___exception);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
 			}
 

@@ -37,6 +37,18 @@ public class DirectionInstaller : Installer<Vector2, DirectionInstaller>
 	}
 
 	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe DirectionInstaller(Vector2 initialDirection)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DirectionInstaller>.NativeClassPtr))
+	{
+		IntPtr ptr = default(IntPtr);
+		// Vector2 is a value type, so its argument slot holds the address of the copy on the stack.
+		void** argsArray = stackalloc void*[1] { &initialDirection };
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)argsArray, ref ptr);
+		Il2CppException.RaiseExceptionIfNecessary(ptr);
+	}
+
+	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 884510, XrefRangeEnd = 884554, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void InstallBindings()
 	{
@@ -61,8 +73,7 @@ public class DirectionInstaller : Installer<Vector2, DirectionInstaller>
 	}
 
 	/// <summary>
-	/// Wraps an existing native object; the native constructor taking a Vector2 is resolved but not
-	/// called from this wrapper.
+	/// Wraps an existing native object without running its constructor.
 	/// </summary>
 	public DirectionInstaller(IntPtr pointer)
 		: base(pointer)
