@@ -25,6 +25,10 @@ public static unsafe class GameAssembly
 
 	private const int SlotSize = 8;
 
+	// Every object has room for this many fields, so one that the game made before its class's
+	// fields were looked up still holds them all.
+	private const int FieldSlots = 16;
+
 	private sealed class ClassInfo
 	{
 		public string FullName;
@@ -102,6 +106,10 @@ public static unsafe class GameAssembly
 		{
 			if (!fields.TryGetValue((klass, name), out IntPtr field))
 			{
+				if (classes[klass].FieldCount == FieldSlots)
+				{
+					throw new InvalidOperationException(classes[klass].FullName + " has more fields than an object has room for");
+				}
 				field = Allocate(IntPtr.Zero, 16);
 				*(uint*)field = (uint)(HeaderSize + classes[klass].FieldCount++ * SlotSize);
 				fields.Add((klass, name), field);
@@ -129,12 +137,7 @@ public static unsafe class GameAssembly
 
 	public static IntPtr il2cpp_object_new(IntPtr klass)
 	{
-		int fieldCount;
-		lock (Sync)
-		{
-			fieldCount = classes[klass].FieldCount;
-		}
-		return Allocate(klass, HeaderSize + fieldCount * SlotSize);
+		return Allocate(klass, HeaderSize + FieldSlots * SlotSize);
 	}
 
 	/// <summary>
