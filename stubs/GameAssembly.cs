@@ -106,12 +106,13 @@ public static unsafe class GameAssembly
 		{
 			if (!fields.TryGetValue((klass, name), out IntPtr field))
 			{
-				if (classes[klass].FieldCount == FieldSlots)
+				ClassInfo info = classes[klass];
+				if (info.FieldCount == FieldSlots)
 				{
-					throw new InvalidOperationException(classes[klass].FullName + " has more fields than an object has room for");
+					throw new InvalidOperationException(info.FullName + " has more fields than an object has room for");
 				}
 				field = Allocate(IntPtr.Zero, 16);
-				*(uint*)field = (uint)(HeaderSize + classes[klass].FieldCount++ * SlotSize);
+				*(uint*)field = (uint)(HeaderSize + info.FieldCount++ * SlotSize);
 				fields.Add((klass, name), field);
 			}
 			return field;
