@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Zenject;
@@ -31,8 +30,8 @@ public class CharacterRegionInstaller : Installer<Collider, Transform, Character
 		{
 			// The field address is the object pointer plus the runtime-reported offset, so no
 			// managed layout is assumed; a null wrapper throws here instead of dereferencing zero.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__collider);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__collider);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Collider val;
 			// A zero native reference maps to null rather than to a wrapper around a null pointer.
 			if (intPtr2 == IntPtr.Zero)
@@ -41,8 +40,7 @@ public class CharacterRegionInstaller : Installer<Collider, Transform, Character
 			}
 			else
 			{
-				Collider collider = new Collider(intPtr2);
-				val = collider;
+				val = new Collider(intPtr2);
 			}
 			return val;
 		}
@@ -50,8 +48,8 @@ public class CharacterRegionInstaller : Installer<Collider, Transform, Character
 		{
 			// Writes go through the GC write barrier so the native collector sees the new
 			// reference; a plain pointer store would skip that.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__collider), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__collider), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -59,8 +57,8 @@ public class CharacterRegionInstaller : Installer<Collider, Transform, Character
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetTransform);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetTransform);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Transform val;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -68,15 +66,14 @@ public class CharacterRegionInstaller : Installer<Collider, Transform, Character
 			}
 			else
 			{
-				Transform transform = new Transform(intPtr2);
-				val = transform;
+				val = new Transform(intPtr2);
 			}
 			return val;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetTransform), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetTransform), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -89,12 +86,12 @@ public class CharacterRegionInstaller : Installer<Collider, Transform, Character
 		IntPtr ptr = default(IntPtr);
 		void** argsArray = stackalloc void*[2]
 		{
-			(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)collider),
-			(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)targetTransform)
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(collider),
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(targetTransform)
 		};
 		// The chained constructor only allocates the native object; this call runs the native
 		// constructor with both arguments, so skipping it leaves the fields unset.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Collider_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)argsArray, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Collider_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsArray, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -103,12 +100,12 @@ public class CharacterRegionInstaller : Installer<Collider, Transform, Character
 	public override unsafe void InstallBindings()
 	{
 		// Throws early if the wrapper has no native object behind it.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
 		void** argsArray = null;
 		// The method is resolved against the object's runtime class, so a native override is
 		// called instead of the base slot.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_InstallBindings_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)argsArray, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InstallBindings_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsArray, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -116,12 +113,12 @@ public class CharacterRegionInstaller : Installer<Collider, Transform, Character
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 884495, XrefRangeEnd = 884507, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void InstallSubContainer(DiContainer subContainer)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
 		// A null container is passed as a zero pointer; how the native side treats it is up to
 		// that method.
-		void** argsArray = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)subContainer) };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InstallSubContainer_Private_Void_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)argsArray, ref ptr);
+		void** argsArray = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(subContainer) };
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InstallSubContainer_Private_Void_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsArray, ref ptr);
 		// Rethrows a native failure as a managed exception after the call returns.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}

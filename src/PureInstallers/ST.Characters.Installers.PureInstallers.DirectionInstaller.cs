@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Zenject;
@@ -24,15 +23,15 @@ public class DirectionInstaller : Installer<Vector2, DirectionInstaller>
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__initialDirection);
-			return *(Vector2*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__initialDirection);
+			return *(Vector2*)intPtr;
 		}
 		set
 		{
 			// The new value overwrites the field in place; there is no native setter call, so
 			// nothing else in the native object reacts.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__initialDirection);
-			*(Vector2*)(void*)intPtr = value;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__initialDirection);
+			*(Vector2*)intPtr = value;
 		}
 	}
 
@@ -44,7 +43,7 @@ public class DirectionInstaller : Installer<Vector2, DirectionInstaller>
 		IntPtr ptr = default(IntPtr);
 		// Vector2 is a value type, so its argument slot holds the address of the copy on the stack.
 		void** argsArray = stackalloc void*[1] { &initialDirection };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)argsArray, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsArray, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -52,12 +51,12 @@ public class DirectionInstaller : Installer<Vector2, DirectionInstaller>
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 884510, XrefRangeEnd = 884554, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void InstallBindings()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
 		void** argsArray = null;
 		// Dispatches through the object's runtime class so a native override of the installer's
 		// bindings runs.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_InstallBindings_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)argsArray, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InstallBindings_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsArray, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
