@@ -28,7 +28,7 @@ public class SimpleAIInstaller : MonoInstaller<SimpleAIInstaller>
         IntPtr intPtr = default;
         // The method is looked up virtually on the native object, so an override in a native
         // subclass runs. SearchAreaChanged below calls its method pointer directly instead.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SimpleAIInstaller.NativeMethodInfoPtr_InstallBindings_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SimpleAIInstaller.NativeMethodInfoPtr_InstallBindings_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         // intPtr holds any exception thrown by the native call. It is rethrown here as a managed
         // exception, so this check must follow every invoke.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -41,7 +41,7 @@ public class SimpleAIInstaller : MonoInstaller<SimpleAIInstaller>
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         // Invoked with no arguments. The native method takes none.
-        IL2CPP.il2cpp_runtime_invoke(SimpleAIInstaller.NativeMethodInfoPtr_SearchAreaChanged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(SimpleAIInstaller.NativeMethodInfoPtr_SearchAreaChanged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -50,7 +50,7 @@ public class SimpleAIInstaller : MonoInstaller<SimpleAIInstaller>
     public unsafe SimpleAIInstaller() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SimpleAIInstaller>.NativeClassPtr))
     {
         IntPtr intPtr = default;
-        IL2CPP.il2cpp_runtime_invoke(SimpleAIInstaller.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(SimpleAIInstaller.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -85,10 +85,10 @@ public class SimpleAIInstaller : MonoInstaller<SimpleAIInstaller>
             // The field address is the object pointer plus the runtime field offset, which is
             // fetched on every access.
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SimpleAIInstaller.NativeFieldInfoPtr_navMeshAgent));
-            IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             NavMeshAgent result;
             // A zero native reference maps to null rather than to a wrapper around nothing.
-            if (intPtr2 == (IntPtr)0)
+            if (intPtr2 == IntPtr.Zero)
                 result = null;
             else
                 result = new NavMeshAgent(intPtr2);
@@ -109,9 +109,9 @@ public class SimpleAIInstaller : MonoInstaller<SimpleAIInstaller>
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SimpleAIInstaller.NativeFieldInfoPtr_searchCollider));
-            IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             SphereCollider result;
-            if (intPtr2 == (IntPtr)0)
+            if (intPtr2 == IntPtr.Zero)
                 result = null;
             else
                 result = new SphereCollider(intPtr2);
@@ -131,7 +131,7 @@ public class SimpleAIInstaller : MonoInstaller<SimpleAIInstaller>
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SimpleAIInstaller.NativeFieldInfoPtr_runAwayAreaMagnitude));
             // Floats are copied straight from native memory. No write barrier is needed because
             // they hold no object reference.
-            return *(float*)((void*)intPtr);
+            return *(float*)intPtr;
         }
         set
         {
@@ -144,7 +144,7 @@ public class SimpleAIInstaller : MonoInstaller<SimpleAIInstaller>
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SimpleAIInstaller.NativeFieldInfoPtr_searchAreaMagnitude));
-            return *(float*)((void*)intPtr);
+            return *(float*)intPtr;
         }
         set
         {
@@ -157,7 +157,7 @@ public class SimpleAIInstaller : MonoInstaller<SimpleAIInstaller>
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SimpleAIInstaller.NativeFieldInfoPtr_searchAngle));
-            return *(float*)((void*)intPtr);
+            return *(float*)intPtr;
         }
         set
         {
@@ -170,9 +170,9 @@ public class SimpleAIInstaller : MonoInstaller<SimpleAIInstaller>
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SimpleAIInstaller.NativeFieldInfoPtr__nodeGraph));
-            IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             NodeGraph result;
-            if (intPtr2 == (IntPtr)0)
+            if (intPtr2 == IntPtr.Zero)
                 result = null;
             else
                 result = new NodeGraph(intPtr2);
@@ -190,9 +190,9 @@ public class SimpleAIInstaller : MonoInstaller<SimpleAIInstaller>
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SimpleAIInstaller.NativeFieldInfoPtr__combatBGM));
-            IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             SerializedSoundData result;
-            if (intPtr2 == (IntPtr)0)
+            if (intPtr2 == IntPtr.Zero)
                 result = null;
             else
                 result = new SerializedSoundData(intPtr2);
