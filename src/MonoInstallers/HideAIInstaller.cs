@@ -34,7 +34,7 @@ public class HideAIInstaller : MonoInstaller
 			// The offset is fetched from the field info on every access. A zero slot means the
 			// native field is unset and reads as null. Each non-null read builds a fresh wrapper,
 			// so two reads are not reference-equal.
-			IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_navMeshAgent));
+			IntPtr intPtr2 = *(IntPtr*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_navMeshAgent));
 			return (intPtr2 == IntPtr.Zero) ? null : new NavMeshAgent(intPtr2);
 		}
 		set
@@ -51,7 +51,7 @@ public class HideAIInstaller : MonoInstaller
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_searchCollider));
+			IntPtr intPtr2 = *(IntPtr*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_searchCollider));
 			return (intPtr2 == IntPtr.Zero) ? null : new SphereCollider(intPtr2);
 		}
 		set
@@ -66,11 +66,11 @@ public class HideAIInstaller : MonoInstaller
 		get
 		{
 			// Float fields are stored by value in place, so no write barrier is needed.
-			return *(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_runAwayAreaMagnitude));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_runAwayAreaMagnitude));
 		}
 		set
 		{
-			*(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_runAwayAreaMagnitude)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_runAwayAreaMagnitude)) = value;
 		}
 	}
 
@@ -78,11 +78,11 @@ public class HideAIInstaller : MonoInstaller
 	{
 		get
 		{
-			return *(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_searchAreaMagnitude));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_searchAreaMagnitude));
 		}
 		set
 		{
-			*(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_searchAreaMagnitude)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_searchAreaMagnitude)) = value;
 		}
 	}
 
@@ -90,11 +90,11 @@ public class HideAIInstaller : MonoInstaller
 	{
 		get
 		{
-			return *(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_searchAngle));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_searchAngle));
 		}
 		set
 		{
-			*(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_searchAngle)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_searchAngle)) = value;
 		}
 	}
 
@@ -103,7 +103,7 @@ public class HideAIInstaller : MonoInstaller
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__nodeGraph));
+			IntPtr intPtr2 = *(IntPtr*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__nodeGraph));
 			return (intPtr2 == IntPtr.Zero) ? null : new NodeGraph(intPtr2);
 		}
 		set
@@ -118,7 +118,7 @@ public class HideAIInstaller : MonoInstaller
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__combatBGM));
+			IntPtr intPtr2 = *(IntPtr*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__combatBGM));
 			return (intPtr2 == IntPtr.Zero) ? null : new SerializedSoundData(intPtr2);
 		}
 		set

@@ -25,7 +25,7 @@ public class PlayerMoveInstaller : MonoInstaller<PlayerMoveInstaller>
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A zero slot reads as null. Otherwise a new wrapper is built on each read.
-			IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_capsuleCollider));
+			IntPtr intPtr2 = *(IntPtr*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_capsuleCollider));
 			return (intPtr2 == IntPtr.Zero) ? null : new CapsuleCollider(intPtr2);
 		}
 		set
@@ -42,7 +42,7 @@ public class PlayerMoveInstaller : MonoInstaller<PlayerMoveInstaller>
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_movableAdapter));
+			IntPtr intPtr2 = *(IntPtr*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_movableAdapter));
 			return (intPtr2 == IntPtr.Zero) ? null : new PlayerMovableAdapter(intPtr2);
 		}
 		set
@@ -57,7 +57,7 @@ public class PlayerMoveInstaller : MonoInstaller<PlayerMoveInstaller>
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__playerPosition));
+			IntPtr intPtr2 = *(IntPtr*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__playerPosition));
 			return (intPtr2 == IntPtr.Zero) ? null : new Transform(intPtr2);
 		}
 		set
