@@ -45,14 +45,13 @@ public class CharacterAnimationInstaller : Zenject.MonoInstaller
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The method is looked up on the object's own runtime class rather than called through the
         // stored handle, so an override in a native subclass runs instead of this class's body.
-        IntPtr bifaceTargetMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InstallBindings_Public_Virtual_Void_0);
+        IntPtr targetMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InstallBindings_Public_Virtual_Void_0);
         IntPtr exceptionPtr = IntPtr.Zero;
         // InstallBindings takes no arguments, so the argument array is null.
-        IL2CPP.il2cpp_runtime_invoke(bifaceTargetMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+        IL2CPP.il2cpp_runtime_invoke(targetMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
         // Any exception thrown on the native side only comes back through exceptionPtr; this turns
         // it into a managed throw, and without it a failed install would go unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-        return;
     }
     
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -61,11 +60,10 @@ public class CharacterAnimationInstaller : Zenject.MonoInstaller
             this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharacterAnimationInstaller>.NativeClassPtr))
     {
         IntPtr exceptionPtr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
         // A failure in the native constructor is rethrown here, after the native object has
         // already been allocated.
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-        return;
     }
     /// <summary>
     /// Order matters here: every field and method lookup below needs the class pointer, so it must
@@ -109,8 +107,8 @@ public class CharacterAnimationInstaller : Zenject.MonoInstaller
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The offset is read from the field handle on every access, not cached, and added to
             // the native object's address.
-            IntPtr objectPointer = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_simpleAnimationPlayer));
-            IntPtr __result = *(IntPtr*)objectPointer;
+            IntPtr fieldPointer = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_simpleAnimationPlayer));
+            IntPtr __result = *(IntPtr*)fieldPointer;
             ST.Animations.FrameworksAndDrivers.SimpleAnimationPlayer result;
             // A zero pointer maps to null. Otherwise each read builds a fresh wrapper, so two
             // reads of the same field give distinct managed objects and reference comparison
@@ -135,8 +133,8 @@ public class CharacterAnimationInstaller : Zenject.MonoInstaller
         get
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteRenderer));
-            IntPtr __result = *(IntPtr*)objectPointer;
+            IntPtr fieldPointer = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteRenderer));
+            IntPtr __result = *(IntPtr*)fieldPointer;
             UnityEngine.SpriteRenderer result;
             if (__result == IntPtr.Zero)
                 result = null;
@@ -160,8 +158,8 @@ public class CharacterAnimationInstaller : Zenject.MonoInstaller
         get
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__initialDirection));
-            IntPtr __result = *(IntPtr*)objectPointer;
+            IntPtr fieldPointer = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__initialDirection));
+            IntPtr __result = *(IntPtr*)fieldPointer;
             ST.Geometry.ApplicationBusinessRules.SerializedDirection result;
             if (__result == IntPtr.Zero)
                 result = null;
@@ -181,9 +179,9 @@ public class CharacterAnimationInstaller : Zenject.MonoInstaller
         get
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useSubImage));
+            IntPtr fieldPointer = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useSubImage));
             // The getter reads the bool straight from the native object's memory.
-            return *(bool*)objectPointer;
+            return *(bool*)fieldPointer;
         }
         set
         {
@@ -199,8 +197,8 @@ public class CharacterAnimationInstaller : Zenject.MonoInstaller
         get
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__animationConversationStateData));
-            IntPtr __result = *(IntPtr*)objectPointer;
+            IntPtr fieldPointer = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__animationConversationStateData));
+            IntPtr __result = *(IntPtr*)fieldPointer;
             ST.LossScenes.FrameworksAndDrivers.AnimationConversationStateData result;
             if (__result == IntPtr.Zero)
                 result = null;
@@ -220,8 +218,8 @@ public class CharacterAnimationInstaller : Zenject.MonoInstaller
         get
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image));
-            IntPtr __result = *(IntPtr*)objectPointer;
+            IntPtr fieldPointer = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image));
+            IntPtr __result = *(IntPtr*)fieldPointer;
             UnityEngine.GameObject result;
             if (__result == IntPtr.Zero)
                 result = null;
@@ -245,8 +243,8 @@ public class CharacterAnimationInstaller : Zenject.MonoInstaller
         get
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_subAnimationPlayer));
-            IntPtr __result = *(IntPtr*)objectPointer;
+            IntPtr fieldPointer = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_subAnimationPlayer));
+            IntPtr __result = *(IntPtr*)fieldPointer;
             ST.Animations.FrameworksAndDrivers.SimpleAnimationPlayer result;
             if (__result == IntPtr.Zero)
                 result = null;
@@ -266,8 +264,8 @@ public class CharacterAnimationInstaller : Zenject.MonoInstaller
         get
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_criAtomSource));
-            IntPtr __result = *(IntPtr*)objectPointer;
+            IntPtr fieldPointer = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_criAtomSource));
+            IntPtr __result = *(IntPtr*)fieldPointer;
             CriWare.CriAtomSource result;
             if (__result == IntPtr.Zero)
                 result = null;
@@ -287,8 +285,8 @@ public class CharacterAnimationInstaller : Zenject.MonoInstaller
         get
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animationTransitionListAsset));
-            IntPtr __result = *(IntPtr*)objectPointer;
+            IntPtr fieldPointer = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animationTransitionListAsset));
+            IntPtr __result = *(IntPtr*)fieldPointer;
             ST.Animations.FrameworksAndDrivers.AnimationTransitionListAsset result;
             if (__result == IntPtr.Zero)
                 result = null;
@@ -308,8 +306,8 @@ public class CharacterAnimationInstaller : Zenject.MonoInstaller
         get
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conversationController));
-            IntPtr __result = *(IntPtr*)objectPointer;
+            IntPtr fieldPointer = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conversationController));
+            IntPtr __result = *(IntPtr*)fieldPointer;
             ST.LossScenes.ApplicationBusinessRules.ConversationController result;
             if (__result == IntPtr.Zero)
                 result = null;
